@@ -9,7 +9,7 @@ namespace HelloWorld.Common
         /// Returns null when the result is a plain NavigationResult, or a null result, since the as
         /// cast yields null for both.
         /// </summary>
-        public static IRegionManager ExtractRegionManager(this Microsoft.Practices.Prism.Regions.NavigationResult result)
+        public static IRegionManager ExtractRegionManager(this NavigationResult result)
         {
             CustomNavigationResult customNavigationResult = result as CustomNavigationResult;
             if (customNavigationResult == null)
